@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.Remoting.Messaging;
-using System.Windows.Forms;
 
 namespace Obsalin
 {
@@ -58,7 +56,7 @@ namespace Obsalin
 
         public void SetData(List<Lead> results, List<Log> logs)
         {
-            this.Results = results;
+            Results = results;
             Logs = logs;
             LastUpdate = DateTime.UtcNow;
         }
